@@ -106,9 +106,9 @@ namespace CampaignCreation
                     else if (r <= 80)
                         formO_G = "Patriarchy";
                     else if (r <= 83)
-                        formO_G = "Meritocarcy";
+                        formO_G = "Meritocracy";
                     else if (r <= 85)
-                        formO_G = "Plutocarcy";
+                        formO_G = "Plutocracy";
                     else if (r <= 92)
                         formO_G = "Republic";
                     else if (r <= 94)
