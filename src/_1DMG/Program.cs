@@ -1028,6 +1028,8 @@ namespace _1DMG
                     case 8:
                         break;
                     case 9:
+                        Console.Write("What word would you like defined?\nResponse: ");
+                        Dictionary.TheDictionary.Definitions(Console.ReadLine());
                         break;
 
                 }
