@@ -1,0 +1,29 @@
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace _1DMG.Tests
+{
+    public class MenuTests
+    {
+        [Fact]
+        public void DefinitionsPrintsTheWordsDefinition()
+        {
+            string output = ProgramRun.Keys("9\nmonarchy\nn");
+            Assert.Contains("Monarchy: A state ruled by a king or queen", output);
+        }
+
+        [Fact]
+        public void DefinitionsSaysWhenItHasNone()
+        {
+            string output = ProgramRun.Keys("9\ndragon\nn");
+            Assert.Contains("No definition was found for dragon.", output);
+        }
+
+        [Fact]
+        public void YContinuesToTheMenuAndNEnds()
+        {
+            string output = ProgramRun.Keys("10\ny10\nn10\n");
+            Assert.Equal(2, Regex.Matches(output, "What database would you like to access\\?").Count);
+        }
+    }
+}
