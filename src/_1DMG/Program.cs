@@ -66,7 +66,7 @@ namespace _1DMG
             else if (mentalEffectRoll <= 10) { Console.WriteLine("The character occurs a short-term madness."); }
             else if (mentalEffectRoll <= 12) { Console.WriteLine("The character takes 11 or 2d10 psychic damage."); }
             else if (mentalEffectRoll <= 16) { Console.WriteLine("The character takes 22 or 4d10 psychic damage."); }
-            else if (mentalEffectRoll <= 18) { Console.WriteLine("The character occurs a short-term madness."); }
+            else if (mentalEffectRoll <= 18) { Console.WriteLine("The character occurs a long-term madness."); }
             else if (mentalEffectRoll <= 20) { Console.WriteLine("The character is unconscious for 5 or 1d10 minutes; the effect on the character ends if they take damage or if another creature uses an action to shake you awake."); }
         }
 
@@ -126,6 +126,7 @@ namespace _1DMG
             // start of a pass and to true when input is rejected.
             bool logic = false;
             bool continueOptionalRule = false;
+            bool optionalPlanarOuterRuleTurnedOn = false;
             ConsoleKeyInfo NewOrLoop;
             do
             {
@@ -282,14 +283,12 @@ namespace _1DMG
                                                         else { PsychicWindMental(mentalEffectRoll); }
                                                         Console.Write("Are there more players that failed? Y/N ");
                                                         failedRollKeyInfo = Console.ReadKey();
-                                                        // When the first key is not Y, a second key is read.
                                                         // N ends the loop, and any other key also ends it
                                                         // after printing a newline, because the flag stays
                                                         // false.
                                                         if (failedRollKeyInfo.Key == ConsoleKey.Y) { continueOptionalRule = true; }
                                                         else
                                                         {
-                                                            failedRollKeyInfo = Console.ReadKey();
                                                             if (failedRollKeyInfo.Key == ConsoleKey.N) { continueOptionalRule = false; }
                                                             else { Console.WriteLine(); }
                                                         }
@@ -322,7 +321,7 @@ namespace _1DMG
                                 break;
                             case 2:
                                 Console.WriteLine("Welcome to the Ethereal Plane! The Ethereal Plane is a misty, fog-bound dimension. Its \"shores,\" called the Border Ethereal, overlap the Material Plane and the Inner Planes, so that every location on those planes has a corresponding location on the Ethereal Plane.Visibility in the Border Ethereal is limited to 60 feet. The plane's depths comprise a region of swirling mist and fog called the Deep Ethereal where visibility is limited to 30 feet.");
-                                Console.Write("\nEnter [1] if you'd like to set destination.\nEnter [2] if you'd like to check an Ethereal Curtain.\nEnter [2] if you'd like to encounter an Ether Cyclone.\nResponse: ");
+                                Console.Write("\nEnter [1] if you'd like to set destination.\nEnter [2] if you'd like to check an Ethereal Curtain.\nEnter [3] if you'd like to encounter an Ether Cyclone.\nResponse: ");
                                 switch (Convert.ToByte(Console.ReadLine()))
                                 {
                                     case 1:
@@ -476,10 +475,6 @@ namespace _1DMG
                                 Console.Write("Welcome to the Outer Plane! What would you like to do?\n" +
                                     "Enter [1] to see a list of Outer Planes.\nEnter [2] to see information on how to travel to Outer Planes.\nEnter [3] to use optional rules in all Outer Planes.\nEnter [4] to travel to an Outer Plane.\nResponse: ");
                                 byte outerPlanarTravel = Convert.ToByte(Console.ReadLine());
-                                // This is a local that is reset on every pass through this menu.
-                                // Option 3 sets it, but in the same pass the switch then leaves,
-                                // so options 1-16 under option 4 start from false.
-                                bool optionalPlanarOuterRuleTurnedOn = false;
                                 switch (outerPlanarTravel)
                                 {
                                     case 1:
@@ -488,7 +483,7 @@ namespace _1DMG
                                         { Console.WriteLine("There is an Outer Plane called: {0} {1} {2}.", outerPlanaPropperNames[listOuterPlaneNum], outerPlanaCommonNames[listOuterPlaneNum], outerPlanaTypicalAlignments[listOuterPlaneNum]); }
                                         break;
                                     case 2:
-                                        Console.WriteLine("You can travel to the Outer Planes through many methods three of these methods are The River Styx, The Infinite Staircase, and the Outlands.\nWhich method would you like more information on?\nEnter [1] for The River Styx\nEnter [1] for The River Styx\nEnter [1] for The Infinite Staircase\nEnter [3] for The Outlands\nEnter [4] for Sigil, City of Doors\nResponse: ");
+                                        Console.WriteLine("You can travel to the Outer Planes through many methods three of these methods are The River Styx, The Infinite Staircase, and the Outlands.\nWhich method would you like more information on?\nEnter [1] for The River Styx\nEnter [2] for The Infinite Staircase\nEnter [3] for The Outlands\nEnter [4] for Sigil, City of Doors\nResponse: ");
                                         switch (Convert.ToByte(Console.ReadLine()))
                                         {
                                             case 1:
@@ -521,7 +516,7 @@ namespace _1DMG
                                         Console.Write("Would you like to turn optional rules on? Y/N ");
                                         ConsoleKeyInfo outerPlanarOptionRuleWarningInfo = Console.ReadKey();
                                         if (outerPlanarOptionRuleWarningInfo.Key == ConsoleKey.Y) { optionalPlanarOuterRuleTurnedOn = true; }
-                                        else { outerPlanarOptionRuleWarningInfo = Console.ReadKey(); if (outerPlanarOptionRuleWarningInfo.Key == ConsoleKey.N) { optionalPlanarOuterRuleTurnedOn = false; } }
+                                        else { if (outerPlanarOptionRuleWarningInfo.Key == ConsoleKey.N) { optionalPlanarOuterRuleTurnedOn = false; } }
                                         break;
                                     case 4:
                                         Console.WriteLine("Where would like to go?");
@@ -731,10 +726,8 @@ namespace _1DMG
                                                                     if (outerPlanarOptionRuleWarningInfo.Key == ConsoleKey.Y) { continueLogic = true; }
                                                                     else
                                                                     {
-                                                                        // When the first key is not Y, a second key is read.
                                                                         // N or any other key ends the loop, because the flag
                                                                         // is still false.
-                                                                        outerPlanarOptionRuleWarningInfo = Console.ReadKey();
                                                                         if(outerPlanarOptionRuleWarningInfo.Key == ConsoleKey.N) { continueLogic = false; }
                                                                         else{ Console.WriteLine(); }
                                                                     }
@@ -860,10 +853,8 @@ namespace _1DMG
                                                 outerPlanarOptionRuleWarningInfo = Console.ReadKey();
                                                 if (outerPlanarOptionRuleWarningInfo.Key == ConsoleKey.Y)
                                                 {
-                                                    // The prompt lists only choice 1, but cases 1-9 all
-                                                    // print text, so the number entered picks one of the
-                                                    // nine layers.
-                                                    Console.Write("Which layer would you like more information?\nEnter [1] for Avernus. ");
+                                                    // The number entered picks one of the nine layers.
+                                                    Console.Write("Which layer would you like more information?\nEnter [1] for Avernus.\nEnter [2] for Dis.\nEnter [3] for Minauros.\nEnter [4] for Phlegethos.\nEnter [5] for Stygia.\nEnter [6] for Malbolge.\nEnter [7] for Maladomini.\nEnter [8] for Cania.\nEnter [9] for Nessus.\nResponse: ");
                                                     switch (Convert.ToByte(Console.ReadLine()))
                                                     {
                                                         case 1:
