@@ -137,7 +137,7 @@ namespace _1DMG
                 "[4] Planar Travel\n" +
                 "[5] Religion\n" +
                 "[6] Time\n" +
-                "[7] Alternative Weapon Names/n" +
+                "[7] Alternative Weapon Names\n" +
                 "[8] Beastiary\n" +
                 "[9] Definitions\nResponse: ");
                 // Any non-numeric answer, or a number above 255, throws here. A number with no
@@ -184,7 +184,7 @@ namespace _1DMG
                                         Console.Write("5,000 gp + 1d10*250 gp,  2 uncommon magic items, ");
                                         break;
                                     case 3:
-                                        Console.Write("5,000 gp + 1d10*250 gp,  3 uncommon magic items, 1 rare magic item");
+                                        Console.Write("5,000 gp + 1d10*250 gp,  3 uncommon magic items, 1 rare magic item, ");
                                         break;
                                 }
                                 break;
@@ -973,9 +973,8 @@ namespace _1DMG
                         {
                             case 1:
                                 // The holiday count is the array length minus one, so six names
-                                // give five. Slot {2} is the second name and slot {3} is the
-                                // first.
-                                Console.WriteLine("The Calendar of Harptos contains {0} months and {1} holidays in the typical year. Please note that every four years the holiday of {2} is celebrated on the day after {3}. The typical calender looks like this: ",months.Length, holidays.Length - 1, holidays[1], holidays[0]);
+                                // give five. Slot {2} is Shieldmeet and slot {3} is Midsummer.
+                                Console.WriteLine("The Calendar of Harptos contains {0} months and {1} holidays in the typical year. Please note that every four years the holiday of {2} is celebrated on the day after {3}. The typical calender looks like this: ",months.Length, holidays.Length - 1, holidays[1], holidays[3]);
                                 // Month indexes run from 0 to 11. Indexes 0-2 use the ordinals
                                 // 1st, 2nd and 3rd, and later ones print index+1 followed by "th".
                                 for(byte rotationOfYear = 0; rotationOfYear < months.Length; rotationOfYear++)
@@ -985,14 +984,14 @@ namespace _1DMG
                                     else if (rotationOfYear == 2) { Console.WriteLine("The proper name for the 3rd month of the year is: {0}. The common name for the 3rd month of the year is: {1}", months[rotationOfYear], commonMonthNames[rotationOfYear]); }
                                     else { Console.WriteLine("The proper name for the {2}th month of the year is: {0}. The common name for the {2}th month of the year is: {1}", months[rotationOfYear], commonMonthNames[rotationOfYear], rotationOfYear + 1); }
                                     
-                                    // The holiday printed depends on the month index. Index 0
-                                    // gives the first holiday, indexes 3, 6 and 9 give holidays 2,
-                                    // 3 and 4, and every other month prints the last holiday.
+                                    // The holiday printed depends on the month index. Indexes 0,
+                                    // 3, 6, 8 and 10 give the five holidays, and every other month
+                                    // prints none.
                                     if (rotationOfYear == 0) { Console.WriteLine("The 1st holiday of the year is {0} and it comes after {1}", holidays[0], months[rotationOfYear]); }
                                     else if (rotationOfYear == 3) { Console.WriteLine("The 2nd holiday of the year is {0} and it comes after {1}", holidays[2], months[rotationOfYear]); }
                                     else if (rotationOfYear == 6) { Console.WriteLine("The 3rd holiday of the year is {0} and it comes after {1}", holidays[3], months[rotationOfYear]); }
-                                    else if (rotationOfYear == 9) { Console.WriteLine("The 4th holiday of the year is {0} and it comes after {1}", holidays[4], months[rotationOfYear]); }
-                                    else { Console.WriteLine("The 5th holiday of the year is {0} and it comes after {1}", holidays[5], months[rotationOfYear]); }
+                                    else if (rotationOfYear == 8) { Console.WriteLine("The 4th holiday of the year is {0} and it comes after {1}", holidays[4], months[rotationOfYear]); }
+                                    else if (rotationOfYear == 10) { Console.WriteLine("The 5th holiday of the year is {0} and it comes after {1}", holidays[5], months[rotationOfYear]); }
 
 
                                 }
@@ -1012,8 +1011,7 @@ namespace _1DMG
                         "Gun (China), Bo (Japan)", "Liuyedao (China), Wakizashi (Japan)", "Hankyu (Japan)", "Shuangdao (China)", "Kama (Japan)", "Qiang (China), Yari (Japan)", "Cha (China), Magariyari (Japan)", "Fang (China), Kuwa (Japan)" };
                         for(int rotationWeaponAlternative = 0; rotationWeaponAlternative < weaponNamesCommon.Length; rotationWeaponAlternative++)
                         {
-                            // Write adds no newline, so all entries print on a single line.
-                            Console.Write("The chinese and/or japansese name for {0} is {1}", weaponNamesCommon[rotationWeaponAlternative], weaponNamesChineseJapaness[rotationWeaponAlternative]);
+                            Console.WriteLine("The chinese and/or japansese name for {0} is {1}", weaponNamesCommon[rotationWeaponAlternative], weaponNamesChineseJapaness[rotationWeaponAlternative]);
                         }
                         break;
                     case 8:
