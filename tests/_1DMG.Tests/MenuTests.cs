@@ -6,6 +6,17 @@ namespace _1DMG.Tests
     public class MenuTests
     {
         [Fact]
+        public void MenuShowsEachChoiceOnItsOwnLineAndANumberWithNoCaseGoesToContinue()
+        {
+            string output = ProgramRun.Keys("10\nn");
+            for (int choice = 1; choice <= 9; choice++)
+            {
+                Assert.Matches("\r\n\\[" + choice + "\\] [A-Za-z ]+\r\n", output);
+            }
+            Assert.Contains("[9] Definitions\r\nResponse: 10\r\nWould you like to continue Y/N: ", output);
+        }
+
+        [Fact]
         public void DefinitionsPrintsTheWordsDefinition()
         {
             string output = ProgramRun.Keys("9\nmonarchy\nn");
