@@ -242,7 +242,7 @@ namespace _1DMG
                                         Console.Write("Did anyone fail this roll? Y/N ");
                                         bool failedRoll = false;
                                         // Only the Y key counts as a failure. Any other key skips
-                                        // the mental-effect section and the location roll.
+                                        // the mental-effect section.
                                         ConsoleKeyInfo failedRollKeyInfo = Console.ReadKey();
                                         if (failedRollKeyInfo.Key == ConsoleKey.Y) { failedRoll = true; }
                                         if (failedRoll == true)
@@ -281,6 +281,7 @@ namespace _1DMG
                                                             } while (logic == true);
                                                         }
                                                         else { PsychicWindMental(mentalEffectRoll); }
+                                                        continueOptionalRule = false;
                                                         Console.Write("Are there more players that failed? Y/N ");
                                                         failedRollKeyInfo = Console.ReadKey();
                                                         // N ends the loop, and any other key also ends it
@@ -295,26 +296,26 @@ namespace _1DMG
                                                     } while (continueOptionalRule == true);
                                                 }
                                             } while (logic == true);
-                                            // The location roll is asked once for the whole group,
-                                            // since travellers together share the same location
-                                            // effect. It runs after all mental effects have been
-                                            // entered.
-                                            do
-                                            {
-                                                logic = false;
-                                                Console.Write("Enter your roll: ");
-                                                byte mentalEffectRoll = Convert.ToByte(Console.ReadLine());
-                                                if (mentalEffectRoll < 1 || mentalEffectRoll > 20)
-                                                {
-                                                    Console.WriteLine("Input was not between 1 and 20, please try again.");
-                                                    logic = true;
-                                                }
-                                                else
-                                                {
-                                                    PsychicLocationWind(mentalEffectRoll);
-                                                }
-                                            } while (logic == true);
                                         }
+                                        // The location roll is asked once for the whole group,
+                                        // since travellers together share the same location
+                                        // effect. It runs after all mental effects, if any, have
+                                        // been entered.
+                                        do
+                                        {
+                                            logic = false;
+                                            Console.Write("Enter your roll: ");
+                                            byte mentalEffectRoll = Convert.ToByte(Console.ReadLine());
+                                            if (mentalEffectRoll < 1 || mentalEffectRoll > 20)
+                                            {
+                                                Console.WriteLine("Input was not between 1 and 20, please try again.");
+                                                logic = true;
+                                            }
+                                            else
+                                            {
+                                                PsychicLocationWind(mentalEffectRoll);
+                                            }
+                                        } while (logic == true);
                                         break;
                                 }
 
@@ -705,6 +706,7 @@ namespace _1DMG
                                                         {
                                                             do
                                                             {
+                                                                continueLogic = false;
                                                                 Console.WriteLine("Have the players that failed their check roll a d10 to determine the Abyssal Corruption that occurs.");
                                                                 Console.Write("Enter Roll: ");
                                                                 byte saveRollTypeAbyssCorruption = Convert.ToByte(Console.ReadLine());

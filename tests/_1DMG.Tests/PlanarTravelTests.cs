@@ -32,6 +32,15 @@ namespace _1DMG.Tests
         }
 
         [Fact]
+        public void PsychicWindsEndThePlayersOnAnyKeyButYAndGiveTheLocationWhenNoneFailed()
+        {
+            string output = ProgramRun.Keys("4\n1\n3\ny5\ny6\nx3\ny4\n1\n3\nn9\nn");
+            Assert.Single(Regex.Matches(output, "Enter another players roll: "));
+            Assert.Contains("The party has been diverted.", output);
+            Assert.Contains("The party has been blown off course.", output);
+        }
+
+        [Fact]
         public void EtherealDestinationRejectsARollAboveTen()
         {
             string output = ProgramRun.Keys("4\n2\n1\nSigil\n11\n7\nn");
@@ -99,6 +108,15 @@ namespace _1DMG.Tests
             Assert.Contains("Optional Rule: Abyssal Corruption", output);
             Assert.Contains("Bloodlust. The character gains the following flaw", output);
             Assert.Contains("Welcome to The Demonweb!", output);
+        }
+
+        [Fact]
+        public void AbyssCorruptionEndsOnAnyKeyButYAfterARejectedRoll()
+        {
+            string output = ProgramRun.Keys("4\n5\n4\n9\nyny11\n5\nxnn");
+            Assert.Contains("Input was not between 1 and 10, please try again.", output);
+            Assert.Single(Regex.Matches(output, "Did anyone else fail this check\\?"));
+            Assert.Contains("Would you like to know more about the important layers of The Abyss?", output);
         }
 
         [Fact]
