@@ -20,13 +20,13 @@ namespace _1DMG
                 string input = Console.ReadLine();
                 // The d6 roll and the d20 roll must be separated by a single space. The text
                 // before the space is the d6 roll and the text after it is the d20 roll.
-                byte spaceInput = Convert.ToByte(input.IndexOf(' '));
-                byte roll1 = Convert.ToByte(input.Substring(0, spaceInput));
-                byte roll2 = Convert.ToByte(input.Substring(spaceInput + 1));
+                int spaceInput = input.IndexOf(' ');
+                byte roll1 = spaceInput < 0 ? byte.MaxValue : TheDiceRoller.Roller.ToByte(input.Substring(0, spaceInput));
+                byte roll2 = TheDiceRoller.Roller.ToByte(input.Substring(spaceInput + 1));
 
                 // The range check runs only after both numbers have been parsed. Text that is not
-                // a number, or a value outside 0-255, throws from Convert.ToByte before this check
-                // is reached.
+                // a number from 0 to 255, or a line with no space, reads as 255 and fails this
+                // check.
                 if (roll1 < 1 || roll1 > 6 || roll2 < 1 || roll2 > 20)
                 {
                     Console.WriteLine("First Input was not between 1 and 6 or Second Input was not between 1 and 20, please try again.");
@@ -100,7 +100,7 @@ namespace _1DMG
                 logic = false;
                 Console.WriteLine("When the party passes through an Ethereal Plane roll a d8 to determine the Ethereal Curtains that it sees.");
                 Console.Write("Enter Roll: ");
-                byte majorEventRoll = Convert.ToByte(Console.ReadLine());
+                byte majorEventRoll = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                 if (majorEventRoll < 1 || majorEventRoll > 8)
                 {
                     Console.WriteLine("Input was not between 1 and 8, please try again.");
@@ -140,9 +140,9 @@ namespace _1DMG
                 "[7] Alternative Weapon Names\n" +
                 "[8] Beastiary\n" +
                 "[9] Definitions\nResponse: ");
-                // Any non-numeric answer, or a number above 255, throws here. A number with no
+                // Any non-numeric answer, or a number above 255, reads as 255. A number with no
                 // matching case falls through to the continue prompt.
-                switch (Convert.ToByte(Console.ReadLine()))
+                switch (TheDiceRoller.Roller.ToByte(Console.ReadLine()))
                 {
                     case 1:
                         CampaignCreation.WorldCreation.WorldCreating();
@@ -152,9 +152,9 @@ namespace _1DMG
                         break;
                     case 3:
                         Console.Write("How much magic is there?\nEnter [1] for Low-Magic\nEnter [2] for Standard-Magic\nEnter [3] for High-Magic");
-                        byte magicAmount = Convert.ToByte(Console.ReadLine());
+                        byte magicAmount = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                         Console.Write("What level range is the party in?\nEnter [1] for Level 1-4\nEnter [2] for Level 5-10\nEnter [3] for Level 11-15\nEnter[4] for Level 16-20");
-                        byte levelRange = Convert.ToByte(Console.ReadLine());
+                        byte levelRange = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                         Console.Write("Your party will start with: ");
                         // Level range 1 has no case, so it prints only the line about normal
                         // equipment. Any unlisted magic amount prints no gold line either.
@@ -210,12 +210,12 @@ namespace _1DMG
                     case 4:
                         Console.Write("What plane did the party travel to?\n" +
                             "Enter [1] to go to Astral Plane.\nEnter [2] to go to Ethereal Curtains.\nEnter [3] to go to Feywild.\nEnter[4] to go to Shadowfell.\nEnter[5] to go to an Outer Plane.\nResponse: ");
-                        switch (Convert.ToByte(Console.ReadLine()))
+                        switch (TheDiceRoller.Roller.ToByte(Console.ReadLine()))
                         {
                             case 1:
                                 Console.WriteLine("Welcome to the Astral Plane! This is a realm of thought and dream, where visitors travel as disembodied souls to reach the Outer Planes.It is a great silvery sea, the same above and below, with swirling wisps of white and gray streaking among motes of light like distant stars. Most of the Astral Sea is a vast, empty expanse.\nDo note that while distance in the Astral Plane; in combat the walking speed (in feet) is based on the character intelligence score * 3.");
                                 Console.Write("\nEnter [1] if you'd like to set destination.\nEnter [2] to encounter Astral Pool.\nEnter [3] to encounter Psychic Winds.");
-                                switch (Convert.ToByte(Console.ReadLine()))
+                                switch (TheDiceRoller.Roller.ToByte(Console.ReadLine()))
                                 {
                                     case 1:
                                         Console.Write("What plane does the party wish to go to?");
@@ -225,7 +225,7 @@ namespace _1DMG
                                             logic = false;
                                             Console.Write("Please roll a d4 and enter the roll: ");
                                             // For example, a d4 roll of 3 prints a 30-hour trip.
-                                            byte randomInput = Convert.ToByte(Console.ReadLine());
+                                            byte randomInput = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                             if (randomInput < 1 || randomInput > 4)
                                             {
                                                 Console.WriteLine("Input was not between 1 and 4, please try again.");
@@ -251,7 +251,7 @@ namespace _1DMG
                                             {
                                                 logic = false;
                                                 Console.Write("Psychic Winds effect the players who failed.\nYou and each player rolls a d20.\nPlease enter a player's result: ");
-                                                byte mentalEffectRoll = Convert.ToByte(Console.ReadLine());
+                                                byte mentalEffectRoll = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                                 if (mentalEffectRoll < 1 || mentalEffectRoll > 20)
                                                 {
                                                     Console.WriteLine("Input was not between 1 and 20, please try again.");
@@ -271,7 +271,7 @@ namespace _1DMG
                                                             {
                                                                 logic = false;
                                                                 Console.Write("Enter another players roll: ");
-                                                                mentalEffectRoll = Convert.ToByte(Console.ReadLine());
+                                                                mentalEffectRoll = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                                                 if (mentalEffectRoll < 1 || mentalEffectRoll > 20)
                                                                 {
                                                                     Console.WriteLine("Input was not between 1 and 20, please try again.");
@@ -305,7 +305,7 @@ namespace _1DMG
                                         {
                                             logic = false;
                                             Console.Write("Enter your roll: ");
-                                            byte mentalEffectRoll = Convert.ToByte(Console.ReadLine());
+                                            byte mentalEffectRoll = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                             if (mentalEffectRoll < 1 || mentalEffectRoll > 20)
                                             {
                                                 Console.WriteLine("Input was not between 1 and 20, please try again.");
@@ -323,7 +323,7 @@ namespace _1DMG
                             case 2:
                                 Console.WriteLine("Welcome to the Ethereal Plane! The Ethereal Plane is a misty, fog-bound dimension. Its \"shores,\" called the Border Ethereal, overlap the Material Plane and the Inner Planes, so that every location on those planes has a corresponding location on the Ethereal Plane.Visibility in the Border Ethereal is limited to 60 feet. The plane's depths comprise a region of swirling mist and fog called the Deep Ethereal where visibility is limited to 30 feet.");
                                 Console.Write("\nEnter [1] if you'd like to set destination.\nEnter [2] if you'd like to check an Ethereal Curtain.\nEnter [3] if you'd like to encounter an Ether Cyclone.\nResponse: ");
-                                switch (Convert.ToByte(Console.ReadLine()))
+                                switch (TheDiceRoller.Roller.ToByte(Console.ReadLine()))
                                 {
                                     case 1:
                                         Console.Write("What plane does the party wish to go to?");
@@ -333,7 +333,7 @@ namespace _1DMG
                                             logic = false;
                                             Console.Write("Please roll a d10 and enter the roll: ");
                                             // For example, a d10 roll of 7 prints a 70-hour trip.
-                                            byte randomInput = Convert.ToByte(Console.ReadLine());
+                                            byte randomInput = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                             if (randomInput < 1 || randomInput > 10)
                                             {
                                                 Console.WriteLine("Input was not between 1 and 10, please try again.");
@@ -351,7 +351,7 @@ namespace _1DMG
                                         {
                                             logic = false;
                                             Console.Write("Roll a d20 and enter the result to determine the effect on all creatures in the vicinity.\nResult: ");
-                                            byte ethereal = Convert.ToByte(Console.ReadLine());
+                                            byte ethereal = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                             if (ethereal < 1 || ethereal > 20)
                                             {
                                                 Console.WriteLine("Input was not between 1 and 20, please try again.");
@@ -405,7 +405,7 @@ namespace _1DMG
                                     logic = false;
                                     Console.WriteLine("If the players enter the Feywild time warps. Roll a d20 to determine the rate of warp that occurs. Note a wish spell can cancel this effect.");
                                     Console.Write("Enter Roll: ");
-                                    byte warpedTimeRoll = Convert.ToByte(Console.ReadLine());
+                                    byte warpedTimeRoll = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                     if (warpedTimeRoll < 1 || warpedTimeRoll > 20)
                                     {
                                         Console.WriteLine("Input was not between 1 and 20, please try again.");
@@ -441,7 +441,7 @@ namespace _1DMG
                                             // after a result.
                                             logic = true;
                                             Console.Write("Have the player roll a d6 to determine the type of despair that occurs. Note that this effect will replace any previous despair effect on the player.\nRoll: ");
-                                            byte shadowfellDespairRoll = Convert.ToByte(Console.ReadLine());
+                                            byte shadowfellDespairRoll = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                                             if (shadowfellDespairRoll < 1 || shadowfellDespairRoll > 6)
                                             {
@@ -475,7 +475,7 @@ namespace _1DMG
                                 string[] outerPlanaTypicalAlignments = { "LG", "NG, LG", "NG", "NG, CG", "CG", "CN,CG", "CN", "CN, CE", "CE", "NE,CE", "NE", "NE, LE", "LE", "LN, LE", "LN", "LN, LG" };
                                 Console.Write("Welcome to the Outer Plane! What would you like to do?\n" +
                                     "Enter [1] to see a list of Outer Planes.\nEnter [2] to see information on how to travel to Outer Planes.\nEnter [3] to use optional rules in all Outer Planes.\nEnter [4] to travel to an Outer Plane.\nResponse: ");
-                                byte outerPlanarTravel = Convert.ToByte(Console.ReadLine());
+                                byte outerPlanarTravel = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                 switch (outerPlanarTravel)
                                 {
                                     case 1:
@@ -485,7 +485,7 @@ namespace _1DMG
                                         break;
                                     case 2:
                                         Console.WriteLine("You can travel to the Outer Planes through many methods three of these methods are The River Styx, The Infinite Staircase, and the Outlands.\nWhich method would you like more information on?\nEnter [1] for The River Styx\nEnter [2] for The Infinite Staircase\nEnter [3] for The Outlands\nEnter [4] for Sigil, City of Doors\nResponse: ");
-                                        switch (Convert.ToByte(Console.ReadLine()))
+                                        switch (TheDiceRoller.Roller.ToByte(Console.ReadLine()))
                                         {
                                             case 1:
                                                 Console.WriteLine("The River Styx:\nThis river bubbles with grease, foul flotsam, and the putrid remains of battles along its banks. Any creature other than a fiend that tastes or touches the water is affected by a feeblemind spell with a DC 15 Intelligence saving throw to resist.\nThe Styx churns through the top layers of Acheron, the Nine Hells, Gehenna, Hades, Carceri, the Abyss, and Pandemonium. Tributaries of the Styx snake onto lower layers of these planes. For example, a tendril of the Styx winds through every layer of the Nine Hells, allowing passage from one layer of that plane to the next.\nSinister ferries float on the waters of the Styx, crewed by pilots skilled in negotiating the unpredictable currents and eddies of the river.For a price, these pilots are willing to carry passengers from plane to plane. Some of them are fiends, while others are the souls of dead creatures from the Material Plane.");
@@ -524,7 +524,7 @@ namespace _1DMG
                                          Console.WriteLine("List of Outer Planes:");
                                         for (int listOuterPlaneNum = 0; listOuterPlaneNum < outerPlanaPropperNames.Length; listOuterPlaneNum++)
                                         { Console.WriteLine("Enter [{3}] to go to {0} {1} {2}.", outerPlanaPropperNames[listOuterPlaneNum], outerPlanaCommonNames[listOuterPlaneNum], outerPlanaTypicalAlignments[listOuterPlaneNum], listOuterPlaneNum + 1); }
-                                        switch (Convert.ToByte(Console.ReadLine()))
+                                        switch (TheDiceRoller.Roller.ToByte(Console.ReadLine()))
                                         {
                                             case 1:
                                                 bool turnOffOptionRuleMOC = false, turnOffOptionRuleMOCOnly = false;
@@ -709,7 +709,7 @@ namespace _1DMG
                                                                 continueLogic = false;
                                                                 Console.WriteLine("Have the players that failed their check roll a d10 to determine the Abyssal Corruption that occurs.");
                                                                 Console.Write("Enter Roll: ");
-                                                                byte saveRollTypeAbyssCorruption = Convert.ToByte(Console.ReadLine());
+                                                                byte saveRollTypeAbyssCorruption = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                                                                 if (saveRollTypeAbyssCorruption < 1 || saveRollTypeAbyssCorruption > 10)
                                                                 {
                                                                     Console.WriteLine("Input was not between 1 and 10, please try again.");
@@ -748,7 +748,7 @@ namespace _1DMG
                                                     // The menu numbers 1-6 match array index plus one,
                                                     // and the cases below follow the same order.
                                                     Console.Write("Which layer would you like more information on?\nEnter [1] for {0}.\nEnter [2] for {1}.\nEnter [3] for {2}.\nEnter [4] for {3}.\nEnter [5] for {4}.\nEnter [6] for {5}.\nResponse: ", outerPlanarTheAbyssImpSpecProper[0], outerPlanarTheAbyssImpSpecProper[1], outerPlanarTheAbyssImpSpecProper[2], outerPlanarTheAbyssImpSpecProper[3], outerPlanarTheAbyssImpSpecProper[4], outerPlanarTheAbyssImpSpecProper[5]);
-                                                    switch (Convert.ToByte(Console.ReadLine()))
+                                                    switch (TheDiceRoller.Roller.ToByte(Console.ReadLine()))
                                                     {
                                                         case 1:
                                                             Console.WriteLine("Welcome to The Gaping Maw!\nDemogorgon's layer in the Abyss is a vast wilderness of savagery and madness known as the Gaping Maw, where even powerful demons go insane with fear. Reflecting Demogorgon's dual nature, the Gaping Maw consists of a massive primeval continent covered in dense jungle, surrounded by a seemingly endless expanse of ocean and brine fiats. The Prince of Demons rules his layer from two serpentine towers, which emerge from a turbid sea. Each tower is topped with an enormous fanged skull. The spires constitute the fortress of Abysm, where few creatures can venture without descending into madness.");
@@ -857,7 +857,7 @@ namespace _1DMG
                                                 {
                                                     // The number entered picks one of the nine layers.
                                                     Console.Write("Which layer would you like more information?\nEnter [1] for Avernus.\nEnter [2] for Dis.\nEnter [3] for Minauros.\nEnter [4] for Phlegethos.\nEnter [5] for Stygia.\nEnter [6] for Malbolge.\nEnter [7] for Maladomini.\nEnter [8] for Cania.\nEnter [9] for Nessus.\nResponse: ");
-                                                    switch (Convert.ToByte(Console.ReadLine()))
+                                                    switch (TheDiceRoller.Roller.ToByte(Console.ReadLine()))
                                                     {
                                                         case 1:
                                                             Console.WriteLine("Welcome to Avernus! No planar portals connect directly to the lower layers of the Nine Hells, by Asmodeus's orders. As such, the first layer of Avernus is the arrival point for visitors to the plane. A vern us is a rocky wasteland with rivers of blood and clouds of biting flies. Fiery comets occasionally fall from the darkened sky and  leave fuming impact craters behind. Empty battlefields are littered with weapons and bones, showing where the legions of the Nine Hells met enemies on their native soil and prevailed.\nThe archduchess Zariel rules Avernus, supplanting her rival, Bel, who has fallen out of Asmodeus's favor and is forced to serve as Zariel's advisor.Tiamat, the Queen of Evil Dragons, is a prisoner on this layer, ruling her own domain but confined to the Nine Hells by Asmodeus in accordance with some ancient contract (the terms of which are known only to Tiamat and the Lords of the Nine).\nZariel's seat of power is a soaring basalt citadel festooned with the partially incinerated corpses of guests who failed to earn the archduchess's favor. Zariel appears as an angel whose once-beautiful skin and wings have been ruined by fire. Her eyes burn with a furious white light that can cause creatures looking upon her to burst into flame.");
@@ -955,7 +955,7 @@ namespace _1DMG
                         break;
                     case 5:
                         Console.WriteLine("What Patheon would you like to explore?\n[1] Dawn War.");
-                         Console.Write("Response: "); byte pantheoOneOrTwo = Convert.ToByte(Console.ReadLine());
+                         Console.Write("Response: "); byte pantheoOneOrTwo = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                         switch(pantheoOneOrTwo)
                         {
                             case 1:
@@ -970,7 +970,7 @@ namespace _1DMG
                         string[] commonMonthNames = { "Deepwinter", "The Claw of Winter", "The Claw of the Sunsets", "The Claw of the Storms",
      "The Melting", "The Time of Flowers", "Summertide", "Highsun", "The Fading", "Leaffall", "The Rotting", "The Drawing Down" };
                         string[] holidays = {"Midwinter", "Shieldmeet","Greengrass","Midsummer","Highharvesttide", "The Feast of the Moon"};
-                        Console.Write("What calender would you like to use?\n[1] Harptos (365 days)\nResponse: "); byte typeOfCalender = Convert.ToByte(Console.ReadLine());
+                        Console.Write("What calender would you like to use?\n[1] Harptos (365 days)\nResponse: "); byte typeOfCalender = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                         switch (typeOfCalender)
                         {
                             case 1:

@@ -17,6 +17,15 @@ namespace _1DMG.Tests
         }
 
         [Fact]
+        public void AWordOrANumberAbove255IsNoChoiceAtAMenuAndIsRejectedAsARoll()
+        {
+            string output = ProgramRun.Keys("abc\ny4\n3\nabc\n300\n1\nn");
+            Assert.Equal(2, Regex.Matches(output, "What database would you like to access\\?").Count);
+            Assert.Equal(2, Regex.Matches(output, "Input was not between 1 and 20, please try again.").Count);
+            Assert.Contains("Time has warped to turn days into minutes.", output);
+        }
+
+        [Fact]
         public void DefinitionsPrintsTheWordsDefinition()
         {
             string output = ProgramRun.Keys("9\nmonarchy\nn");

@@ -16,8 +16,8 @@ namespace _1DMG.Tests
         [Fact]
         public void AstralPoolRejectsAnOutOfRangeRollAndGivesColourSizeAndPlane()
         {
-            string output = ProgramRun.Keys("4\n1\n2\n7 1\n4 20\nn");
-            Assert.Contains("First Input was not between 1 and 6 or Second Input was not between 1 and 20", output);
+            string output = ProgramRun.Keys("4\n1\n2\n7 1\n420\n4 20\nn");
+            Assert.Equal(2, Regex.Matches(output, "First Input was not between 1 and 6 or Second Input was not between 1 and 20").Count);
             Assert.Contains("a Silver colored pool that is 40 feet in diameter swould transport the party to the Material Plane.", output);
         }
 
