@@ -23,11 +23,9 @@ namespace CampaignCreation
                 // Reset on every pass, so only the default branch below can cause another prompt.
                 boolWorldCreation = false;
                 Console.Write("How would you like to create your world?\n[1] Forms of Government\n[2] World Shaking Events\nResponse: ");
-                // Convert.ToByte throws FormatException on text that is not a number, and
-                // OverflowException on values outside 0 to 255. Neither is caught here, so only a
-                // numeric wrong choice reaches the retry path. A null line (end of input) converts
-                // to 0 and falls to "Invalid Input".
-                byte worldCreation = Convert.ToByte(Console.ReadLine());
+                // Text that is not a number from 0 to 255, or a null line (end of input), reads as
+                // 255 and falls to "Invalid Input".
+                byte worldCreation = TheDiceRoller.Roller.ToByte(Console.ReadLine());
                 switch(worldCreation)
                 {
                     case 1:
@@ -61,7 +59,7 @@ namespace CampaignCreation
                 // 0 is the request for a generated roll. Every other number is treated as the
                 // player's own roll.
                 Console.Write("You can roll d100, then enter the Roll for Forms of Government or type 0 and I will generate one for you: ");
-                byte r = Convert.ToByte(Console.ReadLine());
+                byte r = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                 // The loop ends only when AutoRoller returns true for this input and die size. A
                 // false result asks for the roll again.
@@ -142,9 +140,9 @@ namespace CampaignCreation
             do
             {            
                 Console.Write("You can roll a d10, then enter the World-Shaking Event or type 0 and I will generate one for you: ");
-                // Same parsing rules as the menu: non-numeric or out-of-range input throws, and it
-                // is not caught.
-                byte q = Convert.ToByte(Console.ReadLine());
+                // Same parsing rules as the menu: non-numeric or out-of-range input reads as 255,
+                // which AutoRoller rejects.
+                byte q = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                 rolledWorldD10 = TheDiceRoller.Roller.AutoRoller(q, 10);
 
@@ -212,7 +210,7 @@ namespace CampaignCreation
                 do
                 {
                     Console.Write("You can roll a d6 to find out the type of leader or era that is rising, then enter the roll or type 0 and I will generate one for you: ");
-                    byte q = Convert.ToByte(Console.ReadLine());
+                    byte q = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                     rolledWorldD10 = TheDiceRoller.Roller.AutoRoller(q, 6);
 
@@ -249,7 +247,7 @@ namespace CampaignCreation
                 do
                 {
                     Console.Write("You can roll a d6 to find out the type of leader or era that is falling, then enter the roll or type 0 and I will generate one for you: ");
-                    byte q = Convert.ToByte(Console.ReadLine());
+                    byte q = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                     rolledWorldD10 = TheDiceRoller.Roller.AutoRoller(q, 6);
 
@@ -282,9 +280,7 @@ namespace CampaignCreation
                 do
                 {
                     Console.Write("Roll a d10 to determine the type of Cataclysmic Disaster, then enter the roll or type 0 and I will generate one for you: ");
-                    // The explicit base 10 parses decimal digits. Invalid or out-of-range text
-                    // still throws.
-                    byte q = Convert.ToByte(Console.ReadLine(), 10);
+                    byte q = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                     rolledWorldD10 = TheDiceRoller.Roller.AutoRoller(q, 10);
 
@@ -316,7 +312,7 @@ namespace CampaignCreation
                 do
                 {
                     Console.Write("Roll a d8 to determine the Invading Forces, then enter the roll or type 0 and I will generate one for you: ");
-                    byte q = Convert.ToByte(Console.ReadLine());
+                    byte q = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                     rolledWorldD10 = TheDiceRoller.Roller.AutoRoller(q, 8);
 
@@ -358,7 +354,7 @@ namespace CampaignCreation
                 do
                 {
                     Console.Write("Roll a d8 to determine the type of extinciton or depletion, then enter the roll or type 0 and I will generate one for you: ");
-                    byte q = Convert.ToByte(Console.ReadLine());
+                    byte q = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                     boolWorldD8 = TheDiceRoller.Roller.AutoRoller(q, 8);
 
@@ -392,7 +388,7 @@ namespace CampaignCreation
                 do
                 {
                     Console.Write("Roll a d10 to determine the type of new organization, then enter the roll or type 0 and I will generate one for you: ");
-                    byte q = Convert.ToByte(Console.ReadLine());
+                    byte q = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                     boolWorldD10 = TheDiceRoller.Roller.AutoRoller(q, 10);
 
@@ -425,7 +421,7 @@ namespace CampaignCreation
                 do
                 {
                     Console.Write("Roll a d10 to find out the type of Discovery, Expansion, and Invention, then enter the roll or type 0 and I will generate one for you: ");
-                    byte q = Convert.ToByte(Console.ReadLine());
+                    byte q = TheDiceRoller.Roller.ToByte(Console.ReadLine());
 
                     boolWorldD10 = TheDiceRoller.Roller.AutoRoller(q, 10);
 

@@ -25,6 +25,15 @@ namespace _1DMG.Tests
         }
 
         [Fact]
+        public void AWordOrANumberAbove255AsksAgain()
+        {
+            string output = ProgramRun.Keys("1\nabc\n1\nabc\n300\n50\nnn");
+            Assert.Contains("Invalid Input", output);
+            Assert.Equal(2, Regex.Matches(output, "Input was not between 1 and 100, please try again.").Count);
+            Assert.Contains("Government form is: Hierarchy", output);
+        }
+
+        [Fact]
         public void WorldShakingEventRollsItsTable()
         {
             string output = ProgramRun.Keys("1\n2\n3\n10\nn");
