@@ -3,7 +3,8 @@ using System;
 namespace TheDiceRoller
 {
     /// <summary>
-    /// Reads and checks a die roll entered by the user, or generates one when the user enters 0.
+    /// Reads the number typed at a prompt, and checks a die roll entered by the user or generates
+    /// one when the user enters 0.
     /// </summary>
     public class Roller
     {
